@@ -43,8 +43,9 @@ internal static unsafe class Program
                 Validate(args[1], args[2], args[3], args[4], args[5]);
                 return 0;
             case "stream":
-                IMemoryStream* stream;
-                System.Console.WriteLine("bkh " + Hr(Module1.bkh(ulong.Parse(args[1]), &stream)));
+                IMemoryStream* stream = null;
+                var hr = Module1.bkh(ulong.Parse(args[1]), &stream);
+                System.Console.WriteLine("bkh " + Hr(hr) + (stream == null ? "" : ", block of " + *(ulong*)((byte*)stream + 24) + " bytes"));
                 return 0;
             case "license":
                 License();
@@ -95,14 +96,14 @@ internal static unsafe class Program
     {
         var iid = IID_IDispatch;
         void* p;
-        fixed (char* a = path, b = userDigest, c = licenseKey, d = userInfo, e = productId)
+        fixed (char* file = path, digest = userDigest, key = licenseKey, info = userInfo, product = productId)
         {
             var hr = Module1.azz(null, (_GUID*)&iid, &p);
-            System.Console.WriteLine("CActivationServer: create " + Hr(hr) + ", Validate " + Hr(Module1.azk((CActivationServer*)p, a, b, c, d, e)));
+            System.Console.WriteLine("CActivationServer: create " + Hr(hr) + ", Validate " + Hr(Module1.azk((CActivationServer*)p, file, digest, key, info, product)));
             hr = Module1.baa(null, (_GUID*)&iid, &p);
-            System.Console.WriteLine("CActivationServerVideoReplay: create " + Hr(hr) + ", Validate " + Hr(Module1.azn((CActivationServerVideoReplay*)p, a, b, c, d, e)));
+            System.Console.WriteLine("CActivationServerVideoReplay: create " + Hr(hr) + ", Validate " + Hr(Module1.azn((CActivationServerVideoReplay*)p, file, digest, key, info, product)));
             hr = Module1.bab(null, (_GUID*)&iid, &p);
-            System.Console.WriteLine("CActivationServerExpress: create " + Hr(hr) + ", Validate " + Hr(Module1.azq((CActivationServerExpress*)p, a, b, c, d, e)));
+            System.Console.WriteLine("CActivationServerExpress: create " + Hr(hr) + ", Validate " + Hr(Module1.azq((CActivationServerExpress*)p, file, digest, key, info, product)));
         }
     }
 

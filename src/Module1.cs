@@ -145,26 +145,20 @@ internal unsafe partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static void _exit_callback()
     {
-        if (ape != 0)
-        {
-            _call_exit_list(ref apd, ref aph);
-            ape = 0;
-            brn();
-        }
+        _call_exit_list(ref apd, ref aph, ref ape);
     }
     [System.Security.SecurityCriticalAttribute()]
     internal static void _app_exit_callback()
     {
-        if (__exit_list_size_app_domain != 0)
-        {
-            _call_exit_list(ref __onexitbegin_app_domain, ref __onexitend_app_domain);
-            __exit_list_size_app_domain = 0;
-            brn();
-        }
+        _call_exit_list(ref __onexitbegin_app_domain, ref __onexitend_app_domain, ref __exit_list_size_app_domain);
     }
     [System.Security.SecurityCriticalAttribute()]
-    internal static void _call_exit_list(ref void* onexitbegin, ref void* onexitend)
+    internal static void _call_exit_list(ref void* onexitbegin, ref void* onexitend, ref ulong size)
     {
+        if (size == 0)
+        {
+            return;
+        }
         while (true)
         {
             var begin = (void**)DecodePointer(onexitbegin);
@@ -183,6 +177,8 @@ internal unsafe partial class Module1
         System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)DecodePointer(onexitbegin));
         onexitbegin = (void*)0;
         onexitend = (void*)0;
+        size = 0;
+        brn();
     }
     internal static void aqw()
     {
