@@ -91,12 +91,12 @@ internal unsafe partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static object brd()
     {
-        if (apf == (void*)0)
+        var handle = bra();
+        if (handle == null)
         {
             return null;
         }
-        var gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(apf);
-        return gcHandle.Target;
+        return ((System.Runtime.InteropServices.GCHandle)handle).Target;
     }
     [System.Security.SecurityCriticalAttribute()]
     internal static void brc(object value)
@@ -106,8 +106,7 @@ internal unsafe partial class Module1
     [System.Security.SecurityCriticalAttribute()]
     internal static void bre()
     {
-        var gcHandle = (System.Runtime.InteropServices.GCHandle)new System.IntPtr(apf);
-        gcHandle.Free();
+        ((System.Runtime.InteropServices.GCHandle)bra()).Free();
         apf = (void*)0;
     }
     [System.Security.SecurityCriticalAttribute()]
